@@ -2858,6 +2858,7 @@ namespace Quest_Script_Generator
 			IncludeTreasureTT.Active = Opt;
 			TreasureChanceTT.Active = Opt;
 			TreasureAmountTT.Active = Opt;
+			ExitTT.Active = Opt;
 		}
 		
 		private bool Valid_Weapon()
