@@ -3006,7 +3006,7 @@ namespace Quest_Script_Generator
 			if (MonsterDeathMsg.Text == "")
 			{
 				ErrorBox("Monster Script Error", "Death message is a required field.");
-				Status.Text = "Monster script error: death spawn message";
+				Status.Text = "Monster script error: missing death message";
 				return false;
 			}
 			
