@@ -87,6 +87,26 @@ namespace Quest_Script_Generator.Tests
 		}
 		
 		/// <summary>
+		/// Selects a tab from the Tabs menu, fills in the fields it requires and generates its
+		/// script. Returns the tab's script box.
+		/// </summary>
+		public static TextBox Generate(QuestScriptGenerator Main, string Tab)
+		{
+			Menu(Main, Tab.ToLower() + "ToolStripMenuItem").PerformClick();
+			Find<TextBox>(Main, Tab + "Name").Text = Tab + " One";
+			Find<TextBox>(Main, Tab + "Description").Text = "A " + Tab + ".";
+			
+			if (Tab == "Monster")
+			{
+				Find<NumericUpDown>(Main, "MonsterRot").Value = 1;
+				Find<NumericUpDown>(Main, "MonsterSpawn").Value = 1;
+			}
+			
+			Click(Main, "GenerateButton");
+			return Find<TextBox>(Main, Tab + "Script");
+		}
+		
+		/// <summary>
 		/// Presses a key as the keyboard hands it to the form. KeyPreview sends every key
 		/// through the form's OnKeyDown; under Xvfb with no window manager the form is never
 		/// active, so the key cannot come from the X server.
