@@ -16,8 +16,8 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "WeaponName").Text = "Club";
-				Ui.Find<TextBox>(Main, "WeaponDescription").Text = "A club.";
+				Ui.Set(Main, "WeaponName", "Club");
+				Ui.Set(Main, "WeaponDescription", "A club.");
 				Ui.Click(Main, "GenerateButton");
 				string Generated = Main.WeaponScript.Text;
 				
@@ -35,7 +35,7 @@ namespace Quest_Script_Generator.Tests
 				
 				Ui.Menu(Main, "editScriptToolStripMenuItem").PerformClick();
 				Editor = Editors().Single();
-				Ui.Find<TextBox>(Editor, "EditorScript").Text = "changed";
+				Ui.Set(Editor, "EditorScript", "changed");
 				Ui.Click(Editor, "CancelEditButton");
 				Assert.Equal("@create $weapon named Club\r\n;move($club, #-1)", Main.WeaponScript.Text);
 				Assert.Empty(Editors());
@@ -48,8 +48,8 @@ namespace Quest_Script_Generator.Tests
 			Ui.Run(Main =>
 			{
 				Ui.Menu(Main, "ammoToolStripMenuItem").PerformClick();
-				Ui.Find<TextBox>(Main, "AmmoName").Text = "Arrows";
-				Ui.Find<TextBox>(Main, "AmmoDescription").Text = "A quiver.";
+				Ui.Set(Main, "AmmoName", "Arrows");
+				Ui.Set(Main, "AmmoDescription", "A quiver.");
 				Ui.Click(Main, "GenerateButton");
 				
 				Ui.Press(Main, Keys.Control | Keys.E);

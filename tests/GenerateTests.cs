@@ -24,10 +24,10 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "WeaponName").Text = "Long Sword";
-				Ui.Find<TextBox>(Main, "WeaponDescription").Text = "A fine blade.";
-				Ui.Find<NumericUpDown>(Main, "WeaponDamageBase").Value = 12.5m;
-				Ui.Find<CheckBox>(Main, "WeaponCanStun").Checked = true;
+				Ui.Set(Main, "WeaponName", "Long Sword");
+				Ui.Set(Main, "WeaponDescription", "A fine blade.");
+				Ui.Set(Main, "WeaponDamageBase", 12.5m);
+				Ui.Set(Main, "WeaponCanStun", true);
 				Generate(Main, "weaponToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -52,12 +52,12 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<CheckBox>(Main, "WeaponProjectile").Checked = true;
-				Ui.Find<TextBox>(Main, "WeaponName").Text = "Bow";
-				Ui.Find<TextBox>(Main, "WeaponDescription").Text = "A short bow.";
-				Ui.Find<TextBox>(Main, "WeaponVerbage").Text = "%<looses> %p %D at";
-				Ui.Find<NumericUpDown>(Main, "WeaponValueBase").Value = 30.5m;
-				Ui.Find<CheckBox>(Main, "WeaponCanParalyze").Checked = true;
+				Ui.Set(Main, "WeaponProjectile", true);
+				Ui.Set(Main, "WeaponName", "Bow");
+				Ui.Set(Main, "WeaponDescription", "A short bow.");
+				Ui.Set(Main, "WeaponVerbage", "%<looses> %p %D at");
+				Ui.Set(Main, "WeaponValueBase", 30.5m);
+				Ui.Set(Main, "WeaponCanParalyze", true);
 				Generate(Main, "weaponToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -83,10 +83,10 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "ArmorName").Text = "Iron Helm";
-				Ui.Find<TextBox>(Main, "ArmorDescription").Text = "A dented helm.";
+				Ui.Set(Main, "ArmorName", "Iron Helm");
+				Ui.Set(Main, "ArmorDescription", "A dented helm.");
 				Ui.Find<ComboBox>(Main, "ArmorBodyArea").SelectedItem = "Head";
-				Ui.Find<NumericUpDown>(Main, "ArmorBonus").Value = 4.5m;
+				Ui.Set(Main, "ArmorBonus", 4.5m);
 				Generate(Main, "armorToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -108,10 +108,10 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "FoodName").Text = "Spring Water";
-				Ui.Find<TextBox>(Main, "FoodDescription").Text = "Cold and clear.";
-				Ui.Find<NumericUpDown>(Main, "FoodHealing").Value = 2.5m;
-				Ui.Find<NumericUpDown>(Main, "FoodUnits").Value = 3;
+				Ui.Set(Main, "FoodName", "Spring Water");
+				Ui.Set(Main, "FoodDescription", "Cold and clear.");
+				Ui.Set(Main, "FoodHealing", 2.5m);
+				Ui.Set(Main, "FoodUnits", 3);
 				Ui.Find<RadioButton>(Main, "FoodType1").Checked = true;
 				Ui.Find<RadioButton>(Main, "FoodLiquid").Checked = true;
 				Generate(Main, "foodToolStripMenuItem");
@@ -142,10 +142,10 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "AmmoName").Text = "Arrow";
-				Ui.Find<TextBox>(Main, "AmmoDescription").Text = "A bundle of arrows.";
-				Ui.Find<NumericUpDown>(Main, "AmmoRounds").Value = 20;
-				Ui.Find<NumericUpDown>(Main, "AmmoValueBase").Value = 1.5m;
+				Ui.Set(Main, "AmmoName", "Arrow");
+				Ui.Set(Main, "AmmoDescription", "A bundle of arrows.");
+				Ui.Set(Main, "AmmoRounds", 20);
+				Ui.Set(Main, "AmmoValueBase", 1.5m);
 				Generate(Main, "ammoToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -165,19 +165,19 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "MonsterName").Text = "Rat";
-				Ui.Find<TextBox>(Main, "MonsterDescription").Text = "A rat.";
-				Ui.Find<TextBox>(Main, "MonsterWeapons").Text = "$dagger";
+				Ui.Set(Main, "MonsterName", "Rat");
+				Ui.Set(Main, "MonsterDescription", "A rat.");
+				Ui.Set(Main, "MonsterWeapons", "$dagger");
 				Ui.Find<ComboBox>(Main, "MonsterNaturalAttack").SelectedItem = "Claw";
-				Ui.Find<NumericUpDown>(Main, "MonsterSTR").Value = 3.5m;
-				Ui.Find<NumericUpDown>(Main, "MonsterXP").Value = 15;
-				Ui.Find<NumericUpDown>(Main, "MonsterGold").Value = 2.5m;
-				Ui.Find<NumericUpDown>(Main, "MonsterRot").Value = 60;
-				Ui.Find<NumericUpDown>(Main, "MonsterSpawn").Value = 300;
-				Ui.Find<NumericUpDown>(Main, "MonsterHostility").Value = 2;
-				Ui.Find<CheckBox>(Main, "MonsterCanWander").Checked = true;
-				Ui.Find<CheckBox>(Main, "MonsterEdible").Checked = true;
-				Ui.Find<NumericUpDown>(Main, "MonsterHealing").Value = 1.5m;
+				Ui.Set(Main, "MonsterSTR", 3.5m);
+				Ui.Set(Main, "MonsterXP", 15);
+				Ui.Set(Main, "MonsterGold", 2.5m);
+				Ui.Set(Main, "MonsterRot", 60);
+				Ui.Set(Main, "MonsterSpawn", 300);
+				Ui.Set(Main, "MonsterHostility", 2);
+				Ui.Set(Main, "MonsterCanWander", true);
+				Ui.Set(Main, "MonsterEdible", true);
+				Ui.Set(Main, "MonsterHealing", 1.5m);
 				Generate(Main, "monsterToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -209,7 +209,7 @@ namespace Quest_Script_Generator.Tests
 					";move($rat, #-1)"), Main.MonsterScript.Text);
 				Assert.Equal("Monster script created", Ui.Status(Main));
 				
-				Ui.Find<CheckBox>(Main, "MonsterEdible").Checked = false;
+				Ui.Set(Main, "MonsterEdible", false);
 				Ui.Find<ComboBox>(Main, "MonsterNaturalAttack").SelectedItem = "Hand";
 				Ui.Click(Main, "GenerateButton");
 				
@@ -228,14 +228,14 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "OracleName").Text = "Dark Cave";
-				Ui.Find<TextBox>(Main, "OracleDescription").Text = "A damp cave.";
-				Ui.Find<TextBox>(Main, "OracleMonsterObjectName").Text = "rat";
-				Ui.Find<NumericUpDown>(Main, "OracleMonsterChance").Value = 25;
-				Ui.Find<NumericUpDown>(Main, "OracleRooms").Value = 10;
-				Ui.Find<CheckBox>(Main, "OracleTreasureOption").Checked = true;
-				Ui.Find<NumericUpDown>(Main, "OracleTreasureChance").Value = 10;
-				Ui.Find<NumericUpDown>(Main, "OracleTreasureAmount").Value = 50.5m;
+				Ui.Set(Main, "OracleName", "Dark Cave");
+				Ui.Set(Main, "OracleDescription", "A damp cave.");
+				Ui.Set(Main, "OracleMonsterObjectName", "rat");
+				Ui.Set(Main, "OracleMonsterChance", 25);
+				Ui.Set(Main, "OracleRooms", 10);
+				Ui.Set(Main, "OracleTreasureOption", true);
+				Ui.Set(Main, "OracleTreasureChance", 10);
+				Ui.Set(Main, "OracleTreasureAmount", 50.5m);
 				Generate(Main, "oracleToolStripMenuItem");
 				
 				Assert.Equal(Lines(
@@ -250,11 +250,11 @@ namespace Quest_Script_Generator.Tests
 					"@oracle"), Main.OracleScript.Text);
 				Assert.Equal("Oracle script created", Ui.Status(Main));
 				
-				Ui.Find<TextBox>(Main, "OracleMonsterObjectName").Text = "";
-				Ui.Find<NumericUpDown>(Main, "OracleMonsterChance").Value = 0;
-				Ui.Find<CheckBox>(Main, "OracleTreasureOption").Checked = false;
-				Ui.Find<NumericUpDown>(Main, "OracleTreasureChance").Value = 0;
-				Ui.Find<NumericUpDown>(Main, "OracleTreasureAmount").Value = 0;
+				Ui.Set(Main, "OracleMonsterObjectName", "");
+				Ui.Set(Main, "OracleMonsterChance", 0);
+				Ui.Set(Main, "OracleTreasureOption", false);
+				Ui.Set(Main, "OracleTreasureChance", 0);
+				Ui.Set(Main, "OracleTreasureAmount", 0);
 				Ui.Click(Main, "GenerateButton");
 				
 				Assert.Equal(Lines(

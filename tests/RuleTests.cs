@@ -26,21 +26,6 @@ namespace Quest_Script_Generator.Tests
 			}
 		}
 		
-		private static void Set(Form Main, string Name, string Text)
-		{
-			Ui.Find<Control>(Main, Name).Text = Text;
-		}
-		
-		private static void Set(Form Main, string Name, decimal Value)
-		{
-			Ui.Find<NumericUpDown>(Main, Name).Value = Value;
-		}
-		
-		private static void Set(Form Main, string Name, bool Checked)
-		{
-			Ui.Find<CheckBox>(Main, Name).Checked = Checked;
-		}
-		
 		[Fact]
 		public void Weapon()
 		{
@@ -48,30 +33,30 @@ namespace Quest_Script_Generator.Tests
 			{
 				Action Fill = () =>
 				{
-					Set(Main, "WeaponName", "Sling");
-					Set(Main, "WeaponDescription", "A sling.");
-					Set(Main, "WeaponVerbage", "%<swings> %p %D at");
-					Set(Main, "WeaponProjectile", true);
-					Set(Main, "WeaponMaxLoad", 6);
-					Set(Main, "WeaponAmmoObject", "$stone");
+					Ui.Set(Main, "WeaponName", "Sling");
+					Ui.Set(Main, "WeaponDescription", "A sling.");
+					Ui.Set(Main, "WeaponVerbage", "%<swings> %p %D at");
+					Ui.Set(Main, "WeaponProjectile", true);
+					Ui.Set(Main, "WeaponMaxLoad", 6);
+					Ui.Set(Main, "WeaponAmmoObject", "$stone");
 				};
 				
 				AssertRejected(Main, Main.WeaponScript, Fill, "Weapon Script Error",
-					(() => Set(Main, "WeaponName", ""), "Weapon script error: missing name"),
-					(() => Set(Main, "WeaponDescription", ""), "Weapon script error: missing description"),
-					(() => Set(Main, "WeaponVerbage", ""), "Weapon script error: missing verbage"),
-					(() => Set(Main, "WeaponAmmoObject", ""), "Weapon script error: projectile ammo object required when max load is greater than 0"),
-					(() => Set(Main, "WeaponAmmoObject", "stone"), "Weapon script error: invalid ammo object; must begin with '$' or '#'"),
-					(() => Set(Main, "WeaponAmmoObject", "#12 #13"), "Weapon script error: invalid ammo object; contains spaces and/or more than one object"),
-					(() => { Set(Main, "WeaponMaxLoad", 0); Set(Main, "WeaponAmmoObject", "$a b"); }, "Weapon script error: invalid ammo object; contains spaces and/or more than one object"));
+					(() => Ui.Set(Main, "WeaponName", ""), "Weapon script error: missing name"),
+					(() => Ui.Set(Main, "WeaponDescription", ""), "Weapon script error: missing description"),
+					(() => Ui.Set(Main, "WeaponVerbage", ""), "Weapon script error: missing verbage"),
+					(() => Ui.Set(Main, "WeaponAmmoObject", ""), "Weapon script error: projectile ammo object required when max load is greater than 0"),
+					(() => Ui.Set(Main, "WeaponAmmoObject", "stone"), "Weapon script error: invalid ammo object; must begin with '$' or '#'"),
+					(() => Ui.Set(Main, "WeaponAmmoObject", "#12 #13"), "Weapon script error: invalid ammo object; contains spaces and/or more than one object"),
+					(() => { Ui.Set(Main, "WeaponMaxLoad", 0); Ui.Set(Main, "WeaponAmmoObject", "$a b"); }, "Weapon script error: invalid ammo object; contains spaces and/or more than one object"));
 				
 				// An object number passes, and the prefix rule holds only while Max Load is above 0.
-				Set(Main, "WeaponAmmoObject", "#12");
+				Ui.Set(Main, "WeaponAmmoObject", "#12");
 				Ui.Click(Main, "GenerateButton");
 				Assert.Contains("\r\n;$sling.ammo_type = #12\r\n", Main.WeaponScript.Text);
 				
-				Set(Main, "WeaponMaxLoad", 0);
-				Set(Main, "WeaponAmmoObject", "stone");
+				Ui.Set(Main, "WeaponMaxLoad", 0);
+				Ui.Set(Main, "WeaponAmmoObject", "stone");
 				Ui.Click(Main, "GenerateButton");
 				Assert.Contains("\r\n;$sling.ammo_type = stone\r\n", Main.WeaponScript.Text);
 			});
@@ -85,14 +70,14 @@ namespace Quest_Script_Generator.Tests
 				Ui.Menu(Main, "armorToolStripMenuItem").PerformClick();
 				Action Fill = () =>
 				{
-					Set(Main, "ArmorName", "Cap");
-					Set(Main, "ArmorDescription", "A cap.");
+					Ui.Set(Main, "ArmorName", "Cap");
+					Ui.Set(Main, "ArmorDescription", "A cap.");
 					Ui.Find<ComboBox>(Main, "ArmorBodyArea").SelectedItem = "Head";
 				};
 				
 				AssertRejected(Main, Main.ArmorScript, Fill, "Armor Script Error",
-					(() => Set(Main, "ArmorName", ""), "Armor script error: missing name"),
-					(() => Set(Main, "ArmorDescription", ""), "Armor script error: missing description"),
+					(() => Ui.Set(Main, "ArmorName", ""), "Armor script error: missing name"),
+					(() => Ui.Set(Main, "ArmorDescription", ""), "Armor script error: missing description"),
 					(() => Ui.Find<ComboBox>(Main, "ArmorBodyArea").SelectedIndex = -1, "Armor script error: missing body area"));
 			});
 		}
@@ -103,14 +88,14 @@ namespace Quest_Script_Generator.Tests
 			Ui.Run(Main =>
 			{
 				Ui.Menu(Main, "foodToolStripMenuItem").PerformClick();
-				AssertRejected(Main, Main.FoodScript, () => { Set(Main, "FoodName", "Pie"); Set(Main, "FoodDescription", "A pie."); }, "Food Script Error",
-					(() => Set(Main, "FoodName", ""), "Food script error: missing name"),
-					(() => Set(Main, "FoodDescription", ""), "Food script error: missing description"));
+				AssertRejected(Main, Main.FoodScript, () => { Ui.Set(Main, "FoodName", "Pie"); Ui.Set(Main, "FoodDescription", "A pie."); }, "Food Script Error",
+					(() => Ui.Set(Main, "FoodName", ""), "Food script error: missing name"),
+					(() => Ui.Set(Main, "FoodDescription", ""), "Food script error: missing description"));
 				
 				Ui.Menu(Main, "ammoToolStripMenuItem").PerformClick();
-				AssertRejected(Main, Main.AmmoScript, () => { Set(Main, "AmmoName", "Bolt"); Set(Main, "AmmoDescription", "A bolt."); }, "Ammo Script Error",
-					(() => Set(Main, "AmmoName", ""), "Ammo script error: missing name"),
-					(() => Set(Main, "AmmoDescription", ""), "Ammo script error: missing description"));
+				AssertRejected(Main, Main.AmmoScript, () => { Ui.Set(Main, "AmmoName", "Bolt"); Ui.Set(Main, "AmmoDescription", "A bolt."); }, "Ammo Script Error",
+					(() => Ui.Set(Main, "AmmoName", ""), "Ammo script error: missing name"),
+					(() => Ui.Set(Main, "AmmoDescription", ""), "Ammo script error: missing description"));
 			});
 		}
 		
@@ -122,21 +107,21 @@ namespace Quest_Script_Generator.Tests
 				Ui.Menu(Main, "monsterToolStripMenuItem").PerformClick();
 				Action Fill = () =>
 				{
-					Set(Main, "MonsterName", "Bat");
-					Set(Main, "MonsterDescription", "A bat.");
-					Set(Main, "MonsterSpawnMsg", "%N appears!");
-					Set(Main, "MonsterDeathMsg", "%N dies!");
-					Set(Main, "MonsterRot", 1);
-					Set(Main, "MonsterSpawn", 1);
+					Ui.Set(Main, "MonsterName", "Bat");
+					Ui.Set(Main, "MonsterDescription", "A bat.");
+					Ui.Set(Main, "MonsterSpawnMsg", "%N appears!");
+					Ui.Set(Main, "MonsterDeathMsg", "%N dies!");
+					Ui.Set(Main, "MonsterRot", 1);
+					Ui.Set(Main, "MonsterSpawn", 1);
 				};
 				
 				AssertRejected(Main, Main.MonsterScript, Fill, "Monster Script Error",
-					(() => Set(Main, "MonsterName", ""), "Monster script error: missing name"),
-					(() => Set(Main, "MonsterDescription", ""), "Monster script error: missing description"),
-					(() => Set(Main, "MonsterSpawnMsg", ""), "Monster script error: missing spawn message"),
-					(() => Set(Main, "MonsterDeathMsg", ""), "Monster script error: missing death message"),
-					(() => Set(Main, "MonsterRot", 0), "Monster script error: rot time must be greater than 0"),
-					(() => Set(Main, "MonsterSpawn", 0), "Monster script error: spawn time must be greater than 0"));
+					(() => Ui.Set(Main, "MonsterName", ""), "Monster script error: missing name"),
+					(() => Ui.Set(Main, "MonsterDescription", ""), "Monster script error: missing description"),
+					(() => Ui.Set(Main, "MonsterSpawnMsg", ""), "Monster script error: missing spawn message"),
+					(() => Ui.Set(Main, "MonsterDeathMsg", ""), "Monster script error: missing death message"),
+					(() => Ui.Set(Main, "MonsterRot", 0), "Monster script error: rot time must be greater than 0"),
+					(() => Ui.Set(Main, "MonsterSpawn", 0), "Monster script error: spawn time must be greater than 0"));
 			});
 		}
 		
@@ -148,28 +133,28 @@ namespace Quest_Script_Generator.Tests
 				Ui.Menu(Main, "oracleToolStripMenuItem").PerformClick();
 				Action Fill = () =>
 				{
-					Set(Main, "OracleName", "Cave");
-					Set(Main, "OracleDescription", "Damp.");
-					Set(Main, "OracleMonsterObjectName", "bat");
-					Set(Main, "OracleMonsterChance", 25);
-					Set(Main, "OracleTreasureOption", true);
-					Set(Main, "OracleTreasureChance", 10);
-					Set(Main, "OracleTreasureAmount", 5);
+					Ui.Set(Main, "OracleName", "Cave");
+					Ui.Set(Main, "OracleDescription", "Damp.");
+					Ui.Set(Main, "OracleMonsterObjectName", "bat");
+					Ui.Set(Main, "OracleMonsterChance", 25);
+					Ui.Set(Main, "OracleTreasureOption", true);
+					Ui.Set(Main, "OracleTreasureChance", 10);
+					Ui.Set(Main, "OracleTreasureAmount", 5);
 				};
 				
 				AssertRejected(Main, Main.OracleScript, Fill, "Oracle Script Error",
-					(() => Set(Main, "OracleName", ""), "Oracle script error: missing name"),
-					(() => Set(Main, "OracleDescription", ""), "Oracle script error: missing description"),
-					(() => Set(Main, "OracleMonsterObjectName", ""), "Oracle script error: monster object name required if monster chance is greater than 0."),
-					(() => Set(Main, "OracleMonsterChance", 0), "Oracle script error: monster chance is required if monster object name is provided"),
-					(() => Set(Main, "OracleMonsterObjectName", "$bat"), "Oracle script error: Monster object name should not include '$'"),
-					(() => Set(Main, "OracleTreasureChance", 0), "Oracle script error: treasure chance is required if treasure is to be included"),
-					(() => Set(Main, "OracleTreasureAmount", 0), "Oracle script error: treasure amount is required if treasure is to be included"));
+					(() => Ui.Set(Main, "OracleName", ""), "Oracle script error: missing name"),
+					(() => Ui.Set(Main, "OracleDescription", ""), "Oracle script error: missing description"),
+					(() => Ui.Set(Main, "OracleMonsterObjectName", ""), "Oracle script error: monster object name required if monster chance is greater than 0."),
+					(() => Ui.Set(Main, "OracleMonsterChance", 0), "Oracle script error: monster chance is required if monster object name is provided"),
+					(() => Ui.Set(Main, "OracleMonsterObjectName", "$bat"), "Oracle script error: Monster object name should not include '$'"),
+					(() => Ui.Set(Main, "OracleTreasureChance", 0), "Oracle script error: treasure chance is required if treasure is to be included"),
+					(() => Ui.Set(Main, "OracleTreasureAmount", 0), "Oracle script error: treasure amount is required if treasure is to be included"));
 				
 				// Without Include Treasure, zero treasure values are not checked.
-				Set(Main, "OracleTreasureOption", false);
-				Set(Main, "OracleTreasureChance", 0);
-				Set(Main, "OracleTreasureAmount", 0);
+				Ui.Set(Main, "OracleTreasureOption", false);
+				Ui.Set(Main, "OracleTreasureChance", 0);
+				Ui.Set(Main, "OracleTreasureAmount", 0);
 				Ui.Click(Main, "GenerateButton");
 				Assert.Equal("Oracle script created", Ui.Status(Main));
 			});

@@ -87,19 +87,37 @@ namespace Quest_Script_Generator.Tests
 		}
 		
 		/// <summary>
+		/// Types into a field, sets a number or checks a box, found by its designer name.
+		/// </summary>
+		public static void Set(Form Main, string Name, string Text)
+		{
+			Find<Control>(Main, Name).Text = Text;
+		}
+		
+		public static void Set(Form Main, string Name, decimal Value)
+		{
+			Find<NumericUpDown>(Main, Name).Value = Value;
+		}
+		
+		public static void Set(Form Main, string Name, bool Checked)
+		{
+			Find<CheckBox>(Main, Name).Checked = Checked;
+		}
+		
+		/// <summary>
 		/// Selects a tab from the Tabs menu, fills in the fields it requires and generates its
 		/// script. Returns the tab's script box.
 		/// </summary>
 		public static TextBox Generate(QuestScriptGenerator Main, string Tab)
 		{
 			Menu(Main, Tab.ToLower() + "ToolStripMenuItem").PerformClick();
-			Find<TextBox>(Main, Tab + "Name").Text = Tab + " One";
-			Find<TextBox>(Main, Tab + "Description").Text = "A " + Tab + ".";
+			Set(Main, Tab + "Name", Tab + " One");
+			Set(Main, Tab + "Description", "A " + Tab + ".");
 			
 			if (Tab == "Monster")
 			{
-				Find<NumericUpDown>(Main, "MonsterRot").Value = 1;
-				Find<NumericUpDown>(Main, "MonsterSpawn").Value = 1;
+				Set(Main, "MonsterRot", 1);
+				Set(Main, "MonsterSpawn", 1);
 			}
 			
 			Click(Main, "GenerateButton");

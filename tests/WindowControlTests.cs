@@ -38,8 +38,8 @@ namespace Quest_Script_Generator.Tests
 		{
 			Ui.Run(Main =>
 			{
-				Ui.Find<TextBox>(Main, "WeaponName").Text = "Axe";
-				Ui.Find<TextBox>(Main, "WeaponDescription").Text = "An axe.";
+				Ui.Set(Main, "WeaponName", "Axe");
+				Ui.Set(Main, "WeaponDescription", "An axe.");
 				
 				TextBox Armor = Ui.Generate(Main, "Armor");
 				Assert.Equal("", Main.WeaponScript.Text);
