@@ -41,13 +41,13 @@ namespace Quest_Script_Generator
 		private System.Windows.Forms.Label label12;
 		private System.Windows.Forms.TextBox MonsterName;
 		private System.Windows.Forms.Label label13;
-		private System.Windows.Forms.Label label404;
+		private System.Windows.Forms.Label ArmorBodyAreaLabel;
 		private System.Windows.Forms.NumericUpDown ArmorValueBase;
 		private System.Windows.Forms.NumericUpDown ArmorBonus;
 		private System.Windows.Forms.Label label17;
 		private System.Windows.Forms.Label label18;
 		private System.Windows.Forms.TextBox ArmorDescription;
-		private System.Windows.Forms.Label label705;
+		private System.Windows.Forms.Label ArmorDescriptionLabel;
 		private System.Windows.Forms.TextBox ArmorName;
 		private System.Windows.Forms.Label label20;
 		private System.Windows.Forms.Label label21;
@@ -290,13 +290,13 @@ namespace Quest_Script_Generator
 			this.ArmorBodyArea = new System.Windows.Forms.ComboBox();
 			this.groupBox1 = new System.Windows.Forms.GroupBox();
 			this.ArmorScript = new System.Windows.Forms.TextBox();
-			this.label404 = new System.Windows.Forms.Label();
+			this.ArmorBodyAreaLabel = new System.Windows.Forms.Label();
 			this.ArmorValueBase = new System.Windows.Forms.NumericUpDown();
 			this.ArmorBonus = new System.Windows.Forms.NumericUpDown();
 			this.label17 = new System.Windows.Forms.Label();
 			this.label18 = new System.Windows.Forms.Label();
 			this.ArmorDescription = new System.Windows.Forms.TextBox();
-			this.label705 = new System.Windows.Forms.Label();
+			this.ArmorDescriptionLabel = new System.Windows.Forms.Label();
 			this.ArmorName = new System.Windows.Forms.TextBox();
 			this.label20 = new System.Windows.Forms.Label();
 			this.FoodTab = new System.Windows.Forms.TabPage();
@@ -870,13 +870,13 @@ namespace Quest_Script_Generator
 			this.ArmorTab.BackColor = System.Drawing.SystemColors.Control;
 			this.ArmorTab.Controls.Add(this.ArmorBodyArea);
 			this.ArmorTab.Controls.Add(this.groupBox1);
-			this.ArmorTab.Controls.Add(this.label404);
+			this.ArmorTab.Controls.Add(this.ArmorBodyAreaLabel);
 			this.ArmorTab.Controls.Add(this.ArmorValueBase);
 			this.ArmorTab.Controls.Add(this.ArmorBonus);
 			this.ArmorTab.Controls.Add(this.label17);
 			this.ArmorTab.Controls.Add(this.label18);
 			this.ArmorTab.Controls.Add(this.ArmorDescription);
-			this.ArmorTab.Controls.Add(this.label705);
+			this.ArmorTab.Controls.Add(this.ArmorDescriptionLabel);
 			this.ArmorTab.Controls.Add(this.ArmorName);
 			this.ArmorTab.Controls.Add(this.label20);
 			this.ArmorTab.Location = new System.Drawing.Point(4, 22);
@@ -925,15 +925,15 @@ namespace Quest_Script_Generator
 			this.ArmorScript.TabIndex = 5;
 			this.ArmorScript.WordWrap = false;
 			// 
-			// label404
+			// ArmorBodyAreaLabel
 			// 
-			this.label404.AutoSize = true;
-			this.label404.Location = new System.Drawing.Point(164, 40);
-			this.label404.Name = "label404";
-			this.label404.Size = new System.Drawing.Size(56, 13);
-			this.label404.TabIndex = 4;
-			this.label404.Text = "Body Area";
-			this.BodyAreaTT.SetToolTip(this.label404, "The area of the body the armor covers.");
+			this.ArmorBodyAreaLabel.AutoSize = true;
+			this.ArmorBodyAreaLabel.Location = new System.Drawing.Point(164, 40);
+			this.ArmorBodyAreaLabel.Name = "ArmorBodyAreaLabel";
+			this.ArmorBodyAreaLabel.Size = new System.Drawing.Size(56, 13);
+			this.ArmorBodyAreaLabel.TabIndex = 4;
+			this.ArmorBodyAreaLabel.Text = "Body Area";
+			this.BodyAreaTT.SetToolTip(this.ArmorBodyAreaLabel, "The area of the body the armor covers.");
 			// 
 			// ArmorValueBase
 			// 
@@ -999,15 +999,15 @@ namespace Quest_Script_Generator
 			this.ArmorDescription.Size = new System.Drawing.Size(302, 20);
 			this.ArmorDescription.TabIndex = 3;
 			// 
-			// label705
+			// ArmorDescriptionLabel
 			// 
-			this.label705.AutoSize = true;
-			this.label705.Location = new System.Drawing.Point(164, 12);
-			this.label705.Name = "label705";
-			this.label705.Size = new System.Drawing.Size(60, 13);
-			this.label705.TabIndex = 3;
-			this.label705.Text = "Description";
-			this.ObjectDescriptionTT.SetToolTip(this.label705, "A description of the object.");
+			this.ArmorDescriptionLabel.AutoSize = true;
+			this.ArmorDescriptionLabel.Location = new System.Drawing.Point(164, 12);
+			this.ArmorDescriptionLabel.Name = "ArmorDescriptionLabel";
+			this.ArmorDescriptionLabel.Size = new System.Drawing.Size(60, 13);
+			this.ArmorDescriptionLabel.TabIndex = 3;
+			this.ArmorDescriptionLabel.Text = "Description";
+			this.ObjectDescriptionTT.SetToolTip(this.ArmorDescriptionLabel, "A description of the object.");
 			// 
 			// ArmorName
 			// 
