@@ -4048,7 +4048,7 @@ namespace Quest_Script_Generator
 		/// </summary>
 		private void showTooltipsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			ActiveTooltips(showTooltipsToolStripMenuItem.Checked ? true : false);
+			ActiveTooltips(showTooltipsToolStripMenuItem.Checked);
 		}
 
 		private void documentationToolStripMenuItem_Click(object sender, EventArgs e)
